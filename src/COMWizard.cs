@@ -343,7 +343,7 @@ namespace QualaDex
                         {
                             conn_state = CONN_STATE.STATE_OK;
                             do_next = true;
-                            Add_ItemInfo("Deivce Sleep", "Success");
+                            Add_ItemInfo("Device Sleep", "Success");
                         }
                         break;
                     }

@@ -58,7 +58,7 @@ namespace QualaDex
             this.collapsableGroup1 = new QualaDex.CollapsableGroup();
             this.CHECK_SWITCH_GTIPN = new System.Windows.Forms.CheckBox();
             this.TB_IP_GTIPN = new System.Windows.Forms.TextBox();
-            this.NUD_PORT_GTIPN = new BSE.Windows.Forms.AdvanceNumericUpDown();
+            this.NUD_PORT_GTIPN = new QualaDex.AdvanceNumericUpDown();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
@@ -175,7 +175,7 @@ namespace QualaDex
         private System.Windows.Forms.Label label1;
         private CollapsableGroup collapsableGroup1;
         public System.Windows.Forms.TextBox TB_IP_GTIPN;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_PORT_GTIPN;
+        public QualaDex.AdvanceNumericUpDown NUD_PORT_GTIPN;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label5;
         public System.Windows.Forms.CheckBox CHECK_SWITCH_GTIPN;

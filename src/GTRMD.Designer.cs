@@ -13,10 +13,10 @@ namespace QualaDex
             this.panel1 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.collapsableGroup1 = new Tracker_UC.CollapsableGroup();
+            this.collapsableGroup1 = new QualaDex.CollapsableGroup();
             this.CB_MODE_GTRMD = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.collapsableGroup5 = new Tracker_UC.CollapsableGroup();
+            this.collapsableGroup5 = new QualaDex.CollapsableGroup();
             this.groupBox23 = new System.Windows.Forms.GroupBox();
             this.textBox111 = new System.Windows.Forms.TextBox();
             this.label120 = new System.Windows.Forms.Label();

@@ -243,7 +243,7 @@ namespace QualaDex
 
             for (int i = start; i <= end; i++)
             {
-                tblist_black[i - 1].Text = ar[5 + i];
+                tblist_black[i - 1].Text = ar[5 + i - start];
             }
         }
 

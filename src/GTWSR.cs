@@ -27,6 +27,11 @@ namespace QualaDex
 
         private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
         {
+            Program.mainform.Fill_SendBox("GTWSR", this.Command_Context, this.Command_Index); 
+        }
+
+        private void CommandTextChanged(object sender, EventArgs e)
+        {
             // Both intervals accept 0 or at least 10. A 1 typed while stepping up from 0 jumps to
             // 10, while any other value from 2 to 9 drops back to 0.
             if (sender.Equals(NUD_LOCK))
@@ -51,11 +56,6 @@ namespace QualaDex
                     this.NUD_UNLOCK.Value = 0;
                 }
             }
-            Program.mainform.Fill_SendBox("GTWSR", this.Command_Context, this.Command_Index); 
-        }
-
-        private void CommandTextChanged(object sender, EventArgs e)
-        {
             this.Command_Context = GetCommandText();
         }
 

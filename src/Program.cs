@@ -66,7 +66,7 @@ namespace QualaDex
             {
                 // Only exceptions thrown while the form is being constructed or while Run starts
                 // up reach this handler; later UI exceptions go to the thread handler instead.
-                new NewMessageBox(err.Message.ToString() + err.StackTrace.ToString(), "MessageBox", false);
+                new NewMessageBox(err.Message.ToString() + err.StackTrace.ToString(), "MessageBox", false).ShowDialog();
                 writeLog(err.Message.ToString() + err.StackTrace.ToString());
             }
 
@@ -76,14 +76,14 @@ namespace QualaDex
         {
             // ExceptionObject may be a non-Exception object, in which case ex is null.
             Exception ex = e.ExceptionObject as Exception;
-            new NewMessageBox(ex.Message, "MessageBox", false);
+            new NewMessageBox(ex.Message, "MessageBox", false).ShowDialog();
             writeLog(ex.Message.ToString() + ex.StackTrace.ToString());
         }
 
         private static void Application_ThreadException(
             object sender, ThreadExceptionEventArgs e)
         {
-            new NewMessageBox(e.Exception.Message, "MessageBox", false);
+            new NewMessageBox(e.Exception.Message, "MessageBox", false).ShowDialog();
             writeLog(e.Exception.Message.ToString() + e.Exception.StackTrace.ToString());
         }
 

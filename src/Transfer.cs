@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Drawing;
 using System.Collections.Generic;
-using BSE.Windows.Forms;
 using System.Text;
 using System.Linq;
 namespace QualaDex
