@@ -40,11 +40,21 @@ namespace QualaDex.Tests
             Program.logsave_path = null;
             ui_work.Add(() =>
             {
-                typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                Program_Method("Main").Invoke(null, null);
+                // Main adds its error handlers at each start, and this process starts it many times.
+                Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(
+                    typeof(ThreadExceptionEventHandler), Program_Method("Application_ThreadException"));
+                AppDomain.CurrentDomain.UnhandledException -= (UnhandledExceptionEventHandler)Delegate.CreateDelegate(
+                    typeof(UnhandledExceptionEventHandler), Program_Method("CurrentDomain_UnhandledException"));
                 ended.Set();
             });
             Wizard = Wait<COMWizard>();
             Do(Main, () => Main.Shown += (sender, e) => shown.Set());
+        }
+
+        static MethodInfo Program_Method(string name)
+        {
+            return typeof(Program).GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic);
         }
 
         public COMWizard Wizard { get; private set; }

@@ -39,17 +39,21 @@ namespace QualaDex.Tests
             using (Gui gui = new Gui())
             {
                 gui.GotoDefault();
+                Panel panel = Gui.Get<Panel>(gui.Main, "PN_BOTTOM_MAIN");
+                bool thrown = false;
                 Gui.Do(gui.Main, () =>
                 {
-                    Timer timer = new Timer();
-                    timer.Tick += (sender, e) =>
+                    panel.Paint += (sender, e) =>
                     {
-                        timer.Stop();
-                        throw new InvalidOperationException("Unhandled in a test");
+                        if (!thrown)
+                        {
+                            thrown = true;
+                            throw new InvalidOperationException("Unhandled in a test");
+                        }
                     };
-                    timer.Start();
+                    panel.Invalidate();
                 });
-                Assert.StartsWith("Unhandled in a test", Gui.Message());
+                Assert.Equal("Unhandled in a test", Gui.Message());
                 Gui.Until(() => File.Exists(Path.Combine("ErrLog", "ErrLog.txt")) && File.ReadAllText(Path.Combine("ErrLog", "ErrLog.txt")).Contains("Unhandled in a test"));
             }
         }
