@@ -139,7 +139,7 @@ namespace QualaDex.Tests
         /// <summary>Connects to the device stand-in and opens the main window.</summary>
         public void Connect(string password = "zk102")
         {
-            TryConnect(DevicePort, password);
+            Assert.Contains("Device Sleep: Success", TryConnect(DevicePort, password));
             Click(Wizard, "BTN_OK_COMWIZARD");
             WaitMain();
         }

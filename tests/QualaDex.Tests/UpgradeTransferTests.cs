@@ -53,14 +53,21 @@ namespace QualaDex.Tests
             return path;
         }
 
-        /// <summary>Selects the file on the page, then starts it and waits for the result.</summary>
-        static string Start(Gui gui, string page_name, string path)
+        /// <summary>Selects the file on the page and waits until Start can be pressed.</summary>
+        static Tracker_UC.UC Select(Gui gui, string page_name, string path)
         {
             Tracker_UC.UC page = gui.Show(page_name);
             Gui.Click(page, "BTN_SELECT_UPGRADE");
             Gui.ChooseFile(path);
             Button start = Gui.Get<Button>(page, "BTN_START_UPGRADE");
             Gui.Until(() => Gui.Do(page, () => start.Enabled));
+            return page;
+        }
+
+        /// <summary>Selects the file on the page, then starts it and waits for the result.</summary>
+        static string Start(Gui gui, string page_name, string path)
+        {
+            Tracker_UC.UC page = Select(gui, page_name, path);
             Gui.Click(page, "BTN_START_UPGRADE");
             Label result = Gui.Get<Label>(page, "LB_RESULT_UPGRADE");
             string[] ends = { "Success", "Fail", "The firmware selected doesn't match this device" };
@@ -99,10 +106,7 @@ namespace QualaDex.Tests
             using (Gui gui = new Gui())
             {
                 gui.GotoDefault();
-                Tracker_UC.UC page = gui.Show("Transfer");
-                Gui.Click(page, "BTN_SELECT_UPGRADE");
-                Gui.ChooseFile(path);
-                Gui.Click(page, "BTN_START_UPGRADE");
+                Gui.Click(Select(gui, "Transfer", path), "BTN_START_UPGRADE");
                 Assert.Equal("Please open the serial port first", Gui.Message());
             }
         }
