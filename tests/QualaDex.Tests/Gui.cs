@@ -131,8 +131,9 @@ namespace QualaDex.Tests
             Click(Wizard, "BTN_TRY_COMWIZARD");
             Button ok = Get<Button>(Wizard, "BTN_OK_COMWIZARD");
             Button goto_default = Get<Button>(Wizard, "BTN_GOTODEFAULT_COMWIZARD");
-            Until(() => Do(Wizard, () => ok.Visible || goto_default.Visible));
             ListView list = Get<ListView>(Wizard, "LV_INFO_COMWIZARD");
+            // Goto Default shows before the first try too; the list fills as the try goes on.
+            Until(() => Do(Wizard, () => (ok.Visible || goto_default.Visible) && list.Items.Count > 0));
             return Do(Wizard, () => list.Items.Cast<ListViewItem>().Select(i => i.Text + ": " + i.SubItems[1].Text).ToArray());
         }
 
