@@ -32,12 +32,12 @@ namespace QualaDex
             // 
             this.LB_TEXT_NEWMESSAGEBOX.Location = new Point(20, 20);
             this.LB_TEXT_NEWMESSAGEBOX.Name = "LB_TEXT_NEWMESSAGEBOX";
-            this.LB_TEXT_NEWMESSAGEBOX.Size = new Size(380, 110);
+            this.LB_TEXT_NEWMESSAGEBOX.Size = new Size(380, 180);
             // 
             // BTN_OK_NEWMESSAGEBOX
             // 
             this.BTN_OK_NEWMESSAGEBOX.DialogResult = DialogResult.OK;
-            this.BTN_OK_NEWMESSAGEBOX.Location = new Point(325, 140);
+            this.BTN_OK_NEWMESSAGEBOX.Location = new Point(325, 210);
             this.BTN_OK_NEWMESSAGEBOX.Name = "BTN_OK_NEWMESSAGEBOX";
             this.BTN_OK_NEWMESSAGEBOX.Size = new Size(75, 29);
             this.BTN_OK_NEWMESSAGEBOX.Text = "OK";
@@ -45,7 +45,7 @@ namespace QualaDex
             // BTN_CANCEL_NEWMESSAGEBOX
             // 
             this.BTN_CANCEL_NEWMESSAGEBOX.DialogResult = DialogResult.Cancel;
-            this.BTN_CANCEL_NEWMESSAGEBOX.Location = new Point(240, 140);
+            this.BTN_CANCEL_NEWMESSAGEBOX.Location = new Point(240, 210);
             this.BTN_CANCEL_NEWMESSAGEBOX.Name = "BTN_CANCEL_NEWMESSAGEBOX";
             this.BTN_CANCEL_NEWMESSAGEBOX.Size = new Size(75, 29);
             this.BTN_CANCEL_NEWMESSAGEBOX.Text = "Cancel";
@@ -55,7 +55,7 @@ namespace QualaDex
             this.AcceptButton = this.BTN_OK_NEWMESSAGEBOX;
             this.AutoScaleDimensions = new SizeF(8F, 14F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(420, 181);
+            this.ClientSize = new Size(420, 251);
             this.Controls.Add(this.LB_TEXT_NEWMESSAGEBOX);
             this.Controls.Add(this.BTN_OK_NEWMESSAGEBOX);
             this.Controls.Add(this.BTN_CANCEL_NEWMESSAGEBOX);
