@@ -128,18 +128,24 @@ namespace QualaDex
             }
         }
 
-        public void Throw_ParseException(string message)
+        /// <summary>
+        /// The Parse Exception window; a new one once the user has closed it.
+        /// </summary>
+        private ParseException Parse_Exception_Window()
         {
             if (parseexception.IsDisposed)
                 parseexception = new ParseException();
-            parseexception.Add_Log(message);
+            return parseexception;
+        }
+
+        public void Throw_ParseException(string message)
+        {
+            Parse_Exception_Window().Add_Log(message);
         }
 
         private void BTN_PARSEEXCEPTION_MAIN_Click(object sender, EventArgs e)
         {
-            if (parseexception.IsDisposed)
-                parseexception = new ParseException();
-            parseexception.Show();
+            Parse_Exception_Window().Show();
             parseexception.Activate();
         }
 
@@ -211,11 +217,13 @@ namespace QualaDex
             string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff ") + text.TrimEnd('\r', '\n') + "\r\n";
             lock (log_lock)
             {
-                if (string.IsNullOrEmpty(Program.logsave_path))
+                string path = Program.logsave_path;
+                if (string.IsNullOrEmpty(path))
                 {
                     Directory.CreateDirectory("Run");
+                    path = "Run\\log.txt";
                 }
-                File.AppendAllText(string.IsNullOrEmpty(Program.logsave_path) ? "Run\\log.txt" : Program.logsave_path, line);
+                File.AppendAllText(path, line);
             }
             if (RTB_LOG_MAIN.InvokeRequired)
                 RTB_LOG_MAIN.BeginInvoke(new MethodInvoker(() => RTB_LOG_MAIN.AppendText(line)));
