@@ -9,8 +9,8 @@ namespace QualaDex
 {
     public partial class COMWizard : Form
     {
-        System.Timers.Timer resend_timer;
-        System.Timers.Timer pgb_timer;
+        System.Windows.Forms.Timer resend_timer;
+        System.Windows.Forms.Timer pgb_timer;
 
         CONN_STATE conn_state;
         /// <summary>
@@ -29,11 +29,12 @@ namespace QualaDex
         {
             InitializeComponent();
 
-            resend_timer = new System.Timers.Timer();
-            resend_timer.Elapsed += new System.Timers.ElapsedEventHandler(resend_timer_Elapsed);
-            pgb_timer = new System.Timers.Timer();
+            // Both timers tick on the UI thread, where the replies are handled too.
+            resend_timer = new System.Windows.Forms.Timer();
+            resend_timer.Tick += new EventHandler(resend_timer_Elapsed);
+            pgb_timer = new System.Windows.Forms.Timer();
             pgb_timer.Interval = 500;
-            pgb_timer.Elapsed += new System.Timers.ElapsedEventHandler(pgb_timer_Elapsed);
+            pgb_timer.Tick += new EventHandler(pgb_timer_Elapsed);
         }
 
         /// <summary>
@@ -58,8 +59,8 @@ namespace QualaDex
 
         private void COMWizard_Load(object sender, EventArgs e)
         {
-            // This subscribes to the main form's shared port. The handler stays attached until one
-            // of the three buttons removes it.
+            // This subscribes to the main form's shared port. The handler stays attached until the
+            // dialog closes.
             Program.mainform.sp.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);
 
             PGB_PROCESS_COMWIZARD.Visible = false;
@@ -79,13 +80,17 @@ namespace QualaDex
 
         private void COMWizard_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // However the dialog closes, a running attempt ends and the shared port is let go.
+            resend_timer.Stop();
+            pgb_timer.Stop();
+            Program.mainform.sp.DataReceived -= sp_DataReceived;
         }
 
         /// <summary>
         /// Value is set before the step, so the bar shows 0, 33, 66 and 99 at 500 ms each. The
         /// counter wraps on reaching 132, giving one sweep every 2 s.
         /// </summary>
-        void pgb_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        void pgb_timer_Elapsed(object sender, EventArgs e)
         {
             PGB_PROCESS_COMWIZARD.Value = pgb_counter;
 
@@ -103,7 +108,7 @@ namespace QualaDex
         /// 1000 ms wait, then records Fail and moves on. A missing version reply therefore does not
         /// stop the password check or the sleep step.
         /// </summary>
-        void resend_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        void resend_timer_Elapsed(object sender, EventArgs e)
         {
             switch (this.conn_state)
             {
@@ -407,12 +412,13 @@ namespace QualaDex
                 Program.mainform.sp.PortName = CB_COM_COMWIZARD.Text;
                 Program.mainform.sp.BaudRate = 115200;
                 Program.mainform.sp.Open();
-                Send_Oper();
                 BTN_OK_COMWIZARD.Visible = false;
                 BTN_GOTODEFAULT_COMWIZARD.Visible = false;
                 BTN_TRY_COMWIZARD.Enabled = false;
                 PGB_PROCESS_COMWIZARD.Visible = true;
                 pgb_timer.Start();
+                // Sent last, so a failed first write can still re-enable the dialog.
+                Send_Oper();
             }
             catch
             {

@@ -154,7 +154,7 @@ namespace QualaDex
             });
             NUD_ALARMINTERVAL_GTALM.Minimum = new Decimal(new int[4]
             {
-        5,
+        0,
         0,
         0,
         0

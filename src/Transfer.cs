@@ -185,8 +185,8 @@ namespace QualaDex
         {
             InitializeComponent();
             BTN_START_UPGRADE.Enabled = false;
-            resend_timer = new System.Timers.Timer();
-            resend_timer.Elapsed += new System.Timers.ElapsedEventHandler(resend_timer_Elapsed);
+            resend_timer = new System.Windows.Forms.Timer();
+            resend_timer.Tick += new System.EventHandler(resend_timer_Elapsed);
             BTN_SELECT_UPGRADE.Click += new System.EventHandler(BTN_SELECT_UPGRADE_Click);
             BTN_START_UPGRADE.Click += new System.EventHandler(BTN_START_UPGRADE_Click);
             CB_FILETYPE.SelectedIndexChanged += new System.EventHandler(CB_FILETYPE_SelectedIndexChanged);
@@ -414,8 +414,7 @@ namespace QualaDex
                 if (sp_write(send_data) == true)
                 {
 
-                    // The timer is started through Invoke so its start runs on the UI thread, even
-                    // when this method is called from the serial or timer thread.
+                    // The timer is started through Invoke so its start runs on the UI thread.
                     Invoke(new MethodInvoker(() => { resend_timer.Start(); }));
                     timer_counter = 0;
                 }
@@ -522,7 +521,7 @@ namespace QualaDex
             }
         }
 
-        void resend_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        void resend_timer_Elapsed(object sender, EventArgs e)
         {
             // Only the wakeup command is sent again: up to 19 resends at 200 ms each before it
             // fails on the 20th tick. A timeout in any other state fails at once.
@@ -563,8 +562,8 @@ namespace QualaDex
             recv_data = recv_data + Program.mainform.sp.ReadExisting();
             if(recv_data.EndsWith("\r\n"))
             {
-                upgrade_receive();
-                upgrade_send();
+                // The reply is handled on the UI thread, where the timer ticks too.
+                Invoke(new MethodInvoker(() => { upgrade_receive(); upgrade_send(); }));
             }
         }
         /// <summary>
@@ -644,7 +643,7 @@ namespace QualaDex
         private byte[] send_data;
         private int file_pointer;
         private bool next_status;
-        private System.Timers.Timer resend_timer;
+        private System.Windows.Forms.Timer resend_timer;
         private int pgb_interval;
 
         enum Trans_State

@@ -16,7 +16,7 @@ namespace QualaDex
         private const byte ACK = 51;
         private const byte ACK_HIBAUD = 52;
         private const byte ACK_MID = 50;
-        private System.Timers.Timer resend_timer;
+        private System.Windows.Forms.Timer resend_timer;
         private byte[] file_buf;
         private byte[] send_data;
         private byte[] send_data1;
@@ -45,8 +45,9 @@ namespace QualaDex
 
             BTN_START_UPGRADE.Enabled = false;
 
-            resend_timer = new System.Timers.Timer();
-            resend_timer.Elapsed += new System.Timers.ElapsedEventHandler(resend_timer_Elapsed);
+            // The timer ticks on the UI thread, where the replies are handled too.
+            resend_timer = new System.Windows.Forms.Timer();
+            resend_timer.Tick += new EventHandler(resend_timer_Elapsed);
             BTN_SELECT_UPGRADE.Click += new EventHandler(BTN_SELECT_UPGRADE_Click);
             BTN_START_UPGRADE.Click += new EventHandler(BTN_START_UPGRADE_Click);
         }
@@ -175,6 +176,7 @@ namespace QualaDex
             file_pointer = 128;
             last_pgbvalue = 0;
             baud_switch = 0;
+            timer_counter = 0;
             // Drives the state machine: upgrade_send acts only when next_status is set, which
             // upgrade_receive sets after a valid reply.
             upgrade_send();
@@ -404,7 +406,7 @@ namespace QualaDex
             }
         }
 
-        void resend_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        void resend_timer_Elapsed(object sender, EventArgs e)
         {
             switch (upgrade_status)
             {
@@ -474,16 +476,16 @@ namespace QualaDex
 
         private void upgrade_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            int tmp_len = Program.mainform.sp.BytesToRead;
-            // When a read would overflow the 1024-byte buffer, earlier bytes are dropped and
-            // filling restarts at 0.
+            // At most 1024 bytes are taken at a time; the rest comes with the next event. When a
+            // read would overflow the 1024-byte buffer, earlier bytes are dropped and filling
+            // restarts at 0.
+            int tmp_len = Math.Min(Program.mainform.sp.BytesToRead, 1024);
             if (receive_count + tmp_len > 1024)
                 receive_count = 0;
             Program.mainform.sp.Read(receive_data, receive_count, tmp_len);
             receive_count = receive_count + tmp_len;
-            // Runs on the serial port thread, so UI updates go through Update_Lb and Update_Pgb.
-            upgrade_receive();
-            upgrade_send();
+            // The bytes are read on the serial port thread and handled on the UI thread.
+            Invoke(new MethodInvoker(() => { upgrade_receive(); upgrade_send(); }));
         }
         private bool sp_write(byte[] data)
         {
@@ -501,8 +503,7 @@ namespace QualaDex
         private delegate void UpdateLB(string str);
         private void Update_Lb(string str)
         {
-            // Serial and timer callbacks run off the UI thread, so the call is marshalled with
-            // Invoke.
+            // A call from off the UI thread is marshalled with Invoke.
             if (this.InvokeRequired)
             {
                 UpdateLB temp = new UpdateLB(Update_Lb);

@@ -144,8 +144,8 @@ namespace QualaDex{
                 }
                 else if (str_sub.Equals("1E") || str_sub.Equals("1F"))
                 {
-                    // The lock-type choice exists only on ZK105. On other firmwares this branch
-                    // leaves Parameter1 as it was.
+                    // The lock-type choice exists only on ZK105. On other firmwares Parameter1 is
+                    // disabled, as for a sub-command without a parameter.
                     if(Program.firmware_version.StartsWith("ZK105"))
                     {
                         CB_PARAMETER1_GTRTO.Enabled = true;
@@ -155,6 +155,10 @@ namespace QualaDex{
                         CB_PARAMETER1_GTRTO.Items.Add("2:Helmet Lock");
                         CB_PARAMETER1_GTRTO.Items.Add("3:Spare Lock");
                         CB_PARAMETER1_GTRTO.SelectedIndex = 0;
+                    }
+                    else
+                    {
+                        CB_PARAMETER1_GTRTO.Enabled = false;
                     }
                 }
                 else if (str_sub.Equals("20"))

@@ -111,8 +111,7 @@ namespace QualaDex
                 else if (str_sub.Equals("1E") || str_sub.Equals("1F"))
                 {
                     // The lock-type options are loaded only when the firmware version starts with
-                    // "ZK105"; otherwise the parameter box keeps its previous enabled state and
-                    // items.
+                    // "ZK105"; otherwise the parameter box is disabled.
                     if (Program.firmware_version.StartsWith("ZK105"))
                     {
                         this.CB_PARAMETER1_GTRTO.Enabled = true;
@@ -122,6 +121,10 @@ namespace QualaDex
                         this.CB_PARAMETER1_GTRTO.Items.Add("2:Helmet Lock");
                         this.CB_PARAMETER1_GTRTO.Items.Add("3:Spare Lock");
                         this.CB_PARAMETER1_GTRTO.SelectedIndex = 0;
+                    }
+                    else
+                    {
+                        this.CB_PARAMETER1_GTRTO.Enabled = false;
                     }
                 }
                 else if (str_sub.Equals("20"))

@@ -37,7 +37,16 @@ namespace QualaDex.Tests
         {
             using (Gui gui = new Gui())
             {
-                Assert.Equal(new[] { "Device Wake Up: Fail" }, gui.TryConnect(Gui.SilentPort, "zk102"));
+                // The timeouts must work the dialog on its own thread.
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    Assert.Equal(new[] { "Device Wake Up: Fail" }, gui.TryConnect(Gui.SilentPort, "zk102"));
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
                 Assert.True(Gui.Do(gui.Wizard, () => Gui.Get<Button>(gui.Wizard, "BTN_GOTODEFAULT_COMWIZARD").Visible));
                 Assert.Equal(9600, Gui.Do(gui.Wizard, () => gui.Main.sp.BaudRate));
             }

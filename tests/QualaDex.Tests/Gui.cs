@@ -37,6 +37,7 @@ namespace QualaDex.Tests
         public Gui()
         {
             Program.password = "zk102";
+            Program.firmware_version = "N/A";
             Program.logsave_path = null;
             ui_work.Add(() =>
             {

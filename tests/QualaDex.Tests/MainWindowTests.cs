@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,11 +60,20 @@ namespace QualaDex.Tests
         }
 
         [Fact]
-        public void Cancel_InTheWizard_ClosesTheProgram()
+        public void Cancel_InTheWizard_DuringATry_ClosesTheProgram_AndSendsNoMore()
         {
+            string log = Path.Combine("Run", "log.txt");
+            Func<long> logged = () => File.Exists(log) ? new FileInfo(log).Length : 0;
+            long start = logged();
             Gui gui = new Gui();
+            Gui.Do(gui.Wizard, () => Gui.Get<ComboBox>(gui.Wizard, "CB_COM_COMWIZARD").SelectedItem = Gui.SilentPort);
+            Gui.Click(gui.Wizard, "BTN_TRY_COMWIZARD");
+            Gui.Until(() => logged() > start);
             Gui.Click(gui.Wizard, "BTN_CANCEL_COMWIZARD");
             Gui.Until(() => !gui.Running);
+            long ended = logged();
+            Thread.Sleep(500);
+            Assert.Equal(ended, logged());
             gui.Dispose();
         }
 
@@ -96,7 +106,7 @@ namespace QualaDex.Tests
         }
 
         [Fact]
-        public void GTWSR_Intervals_AreZeroOrAtLeastTen()
+        public void Intervals_OfGTWSR_AreZeroOrAtLeastTen_AndOfGTALM_ZeroOrAtLeastFive()
         {
             using (Gui gui = new Gui())
             {
@@ -109,6 +119,12 @@ namespace QualaDex.Tests
                 Assert.Equal("AT+GTWSR=zk102,0,10,0,240,-99,,,FFFF$", gui.SendBox);
                 Gui.Set(page, "NUD_UNLOCK", 1);
                 Assert.Equal("AT+GTWSR=zk102,0,10,10,240,-99,,,FFFF$", gui.SendBox);
+
+                Tracker_UC.UC alarm = gui.Show("GTALM");
+                Gui.Set(alarm, "NUD_ALARMINTERVAL_GTALM", 4);
+                Assert.Equal("AT+GTALM=zk102,10,0,,,,FFFF$", gui.SendBox);
+                Gui.Set(alarm, "NUD_ALARMINTERVAL_GTALM", 1);
+                Assert.Equal("AT+GTALM=zk102,10,5,,,,FFFF$", gui.SendBox);
             }
         }
 
@@ -126,7 +142,7 @@ namespace QualaDex.Tests
         // An offline block of 00 clears only the enable box.
         [InlineData("GTHLM", "+RESP:GTHLM,zk102,1,2,10,20,30,40,50,60,0132010203040506|+RESP:GTHLM,zk102,1,2,10,20,30,40,50,60,00",
             "AT+GTHLM=zk102,1,2,10,20,30,40,50,60,0032010203040506,,,,FFFF$")]
-        [InlineData("GTALM", "+RESP:GTALM,zk102,20,60", "AT+GTALM=zk102,20,60,,,,FFFF$")]
+        [InlineData("GTALM", "+RESP:GTALM,zk102,20,0", "AT+GTALM=zk102,20,0,,,,FFFF$")]
         [InlineData("GTRMD", "+RESP:GTRMD,zk102,1,,A1,B2,C3,,,,,,,,,,,,,,,,,", "AT+GTRMD=zk102,1,,1,1,A1,,,,,,FFFF$")]
         [InlineData("GTIPN", "+RESP:GTIPN,zk102,1,host.example,8080", "AT+GTIPN=zk102,1,host.example,8080,,,,,,,FFFF$")]
         [InlineData("GTNMD", "+RESP:GTNMD,zk102,05,10,20,15", "AT+GTNMD=zk102,05,10,20,15,,,FFFF$")]
@@ -146,6 +162,26 @@ namespace QualaDex.Tests
                 Gui.Click(gui.Main, "BTN_PARSEEXCEPTION_MAIN");
                 ParseException window = Gui.Wait<ParseException>();
                 Assert.Contains("*********************START******************", Gui.Get<RichTextBox>(window, "RTB_LOG_PARSEEXCEPTION").Text);
+            }
+        }
+
+        [Fact]
+        public void GTRTO_OnAZK107_LocksTheMechanicalLockWithoutAParameter()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.TryConnect(Gui.DevicePort, "zk102");
+                Program.firmware_version = "ZK107LSC_R01A01";
+                Gui.Click(gui.Wizard, "BTN_OK_COMWIZARD");
+                gui.WaitMain();
+                Tracker_UC.UC page = gui.Show("GTRTO");
+                Assert.IsType<ZK100_GTRTO>(page);
+                ComboBox subcommand = Gui.Get<ComboBox>(page, "CB_SUBCOMMAND_GTRTO");
+                Gui.Do(page, () => subcommand.SelectedItem = "24: (AUDPLAY): Playing the custom audio");
+                Gui.Set(page, "CB_PARAMETER1_GTRTO", 4);
+                Assert.StartsWith("AT+GTRTO=zk102,24,,5,", gui.SendBox);
+                Gui.Do(page, () => subcommand.SelectedItem = "1F: (LOCMEC): Lock the mechanical lock. Related to message +RESP:GTMLS");
+                Assert.StartsWith("AT+GTRTO=zk102,1F,,0,", gui.SendBox);
             }
         }
 
