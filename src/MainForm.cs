@@ -197,7 +197,7 @@ namespace QualaDex
 
         /// <summary>
         /// 1 when an upgrade or a transfer takes the port: the main window stops reading it and
-        /// locks its page list and buttons; 0 when it ends. Called from serial and timer threads.
+        /// locks its page list and buttons; 0 when it ends.
         /// </summary>
         public void Upgrade_Action(int cmd)
         {
@@ -205,7 +205,7 @@ namespace QualaDex
                 sp.DataReceived -= sp_DataReceived;
             else
                 sp.DataReceived += sp_DataReceived;
-            BeginInvoke(new MethodInvoker(() => Enable_Buttons(cmd == 0)));
+            Enable_Buttons(cmd == 0);
         }
 
         /// <summary>
