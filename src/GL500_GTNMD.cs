@@ -34,7 +34,7 @@ namespace QualaDex
         public GL500_GTNMD()
         {
             InitializeComponent();
-            this.Command_Context_Changed += new System.EventHandler(this.GTAIS_Command_Context_Changed);
+            this.Command_Context_Changed += new System.EventHandler(this.GTNMD_Command_Context_Changed);
             // ItemCheck fires before the item's state changes. The handler therefore reads
             // NewValue instead of the list's checked items.
             this.CHECKLB_MODE_GTNMD.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.CommandTextChanged);
@@ -45,7 +45,7 @@ namespace QualaDex
             this.Command_Context = GetCommandText();
         }
 
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTNMD_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTNMD", this.Command_Context, this.Command_Index);
         }

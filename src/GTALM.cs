@@ -25,13 +25,13 @@ namespace QualaDex
             InitializeComponent();
             // The handler is attached before the initial Command_Context assignment below, so the
             // first command text is also forwarded to the send box.
-            Command_Context_Changed += new EventHandler(GTAIS_Command_Context_Changed);
+            Command_Context_Changed += new EventHandler(GTALM_Command_Context_Changed);
             NUD_CONTINUOUS_GTALM.ValueChanged += new EventHandler(CommandTextChanged);
             NUD_ALARMINTERVAL_GTALM.ValueChanged += new EventHandler(CommandTextChanged);
             Command_Context = GetCommandText();
         }
 
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTALM_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTALM", Command_Context, Command_Index);
         }

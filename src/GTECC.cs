@@ -32,7 +32,7 @@ namespace QualaDex
 
             // Handlers are attached before the default indexes are set below, so each default
             // assignment already rebuilds the command text.
-            base.Command_Context_Changed += new EventHandler(GTAIS_Command_Context_Changed);
+            base.Command_Context_Changed += new EventHandler(GTECC_Command_Context_Changed);
             CB_SPEEDMODE_GTECC.SelectedIndexChanged += new EventHandler(CommandTextChanged);
             CB_DISPLAYUNIT_GTECC.SelectedIndexChanged += new EventHandler(CommandTextChanged);
             CB_SPECIALSPEED_GTECC.SelectedIndexChanged += new EventHandler(CommandTextChanged);
@@ -51,7 +51,7 @@ namespace QualaDex
             base.Command_Context = GetCommandText();
         }
 
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTECC_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTECC", base.Command_Context, base.Command_Index);
         }

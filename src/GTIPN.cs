@@ -16,7 +16,7 @@ namespace QualaDex
         /// </summary>    
         private System.ComponentModel.IContainer components = null;
 
-        private void GTDOG_Command_Context_Changed(object sender, EventArgs e)
+        private void GTIPN_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTIPN", Command_Context, Command_Index);
         }
@@ -24,7 +24,7 @@ namespace QualaDex
         public GTIPN()
         {
             InitializeComponent();
-            Command_Context_Changed += new System.EventHandler(GTDOG_Command_Context_Changed);
+            Command_Context_Changed += new System.EventHandler(GTIPN_Command_Context_Changed);
             NUD_PORT_GTIPN.ValueChanged += new System.EventHandler(CommandTextChanged);
             TB_IP_GTIPN.TextChanged += new System.EventHandler(CommandTextChanged);
             CHECK_SWITCH_GTIPN.CheckedChanged += new System.EventHandler(CommandTextChanged);

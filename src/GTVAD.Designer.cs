@@ -32,7 +32,7 @@ namespace QualaDex
             this.label31 = new System.Windows.Forms.Label();
             this.label30 = new System.Windows.Forms.Label();
             this.collapsableGroup1 = new CollapsableGroup();
-            this.NUD_LOCKALARM_GTMEL = new AdvanceNumericUpDown();
+            this.NUD_LOCKALARM_GTVAD = new AdvanceNumericUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.CB_LOCKTYPE_GTVAD = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -44,7 +44,7 @@ namespace QualaDex
             this.label1 = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
             this.collapsableGroup1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.NUD_LOCKALARM_GTMEL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_LOCKALARM_GTVAD)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -81,7 +81,7 @@ namespace QualaDex
             // 
             this.collapsableGroup1.Caption = "Main Settings";
             this.collapsableGroup1.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.collapsableGroup1.Controls.Add(this.NUD_LOCKALARM_GTMEL);
+            this.collapsableGroup1.Controls.Add(this.NUD_LOCKALARM_GTVAD);
             this.collapsableGroup1.Controls.Add(this.label3);
             this.collapsableGroup1.Controls.Add(this.CB_LOCKTYPE_GTVAD);
             this.collapsableGroup1.Controls.Add(this.label2);
@@ -98,17 +98,17 @@ namespace QualaDex
             this.collapsableGroup1.Size = new System.Drawing.Size(785, 298);
             this.collapsableGroup1.TabIndex = 3;
             // 
-            // NUD_LOCKALARM_GTMEL
+            // NUD_LOCKALARM_GTVAD
             // 
-            this.NUD_LOCKALARM_GTMEL.Location = new System.Drawing.Point(264, 245);
-            this.NUD_LOCKALARM_GTMEL.Maximum = new decimal(new int[] {
+            this.NUD_LOCKALARM_GTVAD.Location = new System.Drawing.Point(264, 245);
+            this.NUD_LOCKALARM_GTVAD.Maximum = new decimal(new int[] {
             10,
             0,
             0,
             0});
-            this.NUD_LOCKALARM_GTMEL.Name = "NUD_LOCKALARM_GTMEL";
-            this.NUD_LOCKALARM_GTMEL.Size = new System.Drawing.Size(102, 22);
-            this.NUD_LOCKALARM_GTMEL.TabIndex = 44;
+            this.NUD_LOCKALARM_GTVAD.Name = "NUD_LOCKALARM_GTVAD";
+            this.NUD_LOCKALARM_GTVAD.Size = new System.Drawing.Size(102, 22);
+            this.NUD_LOCKALARM_GTVAD.TabIndex = 44;
             // 
             // label3
             // 
@@ -217,7 +217,7 @@ namespace QualaDex
             this.panel1.PerformLayout();
             this.collapsableGroup1.ResumeLayout(false);
             this.collapsableGroup1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.NUD_LOCKALARM_GTMEL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_LOCKALARM_GTVAD)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -237,6 +237,6 @@ namespace QualaDex
         private System.Windows.Forms.Label label2;
         public System.Windows.Forms.ComboBox CB_LOCKTYPE_GTVAD;
         private System.Windows.Forms.Label label3;
-        public AdvanceNumericUpDown NUD_LOCKALARM_GTMEL;
+        public AdvanceNumericUpDown NUD_LOCKALARM_GTVAD;
     }
 }

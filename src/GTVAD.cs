@@ -13,14 +13,14 @@ namespace QualaDex
         public GTVAD()
         {
             InitializeComponent();
-            this.Command_Context_Changed += new EventHandler(GTAIS_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTVAD_Command_Context_Changed);
             this.CB_NFC_GTVAD.SelectedIndexChanged += new EventHandler(CommandTextChanged);
             this.CHECK_BELL_GTVAD.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CHECK_MECHANICAL_GTVAD.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CHECK_REQUEST_GTVAD.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CHECK_SCOOTER_GTVAD.CheckedChanged += new EventHandler(CommandTextChanged);
             this.CB_LOCKTYPE_GTVAD.SelectedIndexChanged += new EventHandler(CommandTextChanged);
-            this.NUD_LOCKALARM_GTMEL.ValueChanged += new EventHandler(CommandTextChanged);
+            this.NUD_LOCKALARM_GTVAD.ValueChanged += new EventHandler(CommandTextChanged);
 
             // Selecting the first entries triggers CommandTextChanged. The command text is then
             // set again explicitly, so it is valid before any reply is parsed.
@@ -29,7 +29,7 @@ namespace QualaDex
             this.Command_Context = GetCommandText();
         }
 
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTVAD_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTVAD", this.Command_Context, this.Command_Index); 
         }
@@ -51,7 +51,7 @@ namespace QualaDex
                 this.CB_NFC_GTVAD.SelectedIndex,
                 this.CHECK_SCOOTER_GTVAD.Checked ? 1 : 0,
                 this.CB_LOCKTYPE_GTVAD.SelectedIndex,
-                this.NUD_LOCKALARM_GTMEL.Value);
+                this.NUD_LOCKALARM_GTVAD.Value);
         }
 
         public override bool ParseCmd(string ret)
@@ -70,7 +70,7 @@ namespace QualaDex
                 // The lock type must be 0 to 4 and the alarm count 0 to 10. Out-of-range values
                 // throw, and controls set earlier keep their new values.
                 this.CB_LOCKTYPE_GTVAD.SelectedIndex = int.Parse(retS[7]);
-                this.NUD_LOCKALARM_GTMEL.Value = decimal.Parse(retS[8]);
+                this.NUD_LOCKALARM_GTVAD.Value = decimal.Parse(retS[8]);
 
                 return true;
             }

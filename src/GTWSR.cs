@@ -13,7 +13,7 @@ namespace QualaDex
         public GTWSR()
         {
             InitializeComponent();
-            this.Command_Context_Changed += new EventHandler(GTAIS_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTWSR_Command_Context_Changed);
             this.NUD_LOCK.ValueChanged += new EventHandler(CommandTextChanged);
             this.NUD_BACKUP.ValueChanged += new EventHandler(CommandTextChanged);
             this.NUD_RSSI.ValueChanged += new EventHandler(CommandTextChanged);
@@ -25,7 +25,7 @@ namespace QualaDex
             this.Command_Context = GetCommandText();
         }
 
-        private void GTAIS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTWSR_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTWSR", this.Command_Context, this.Command_Index); 
         }

@@ -19,12 +19,12 @@ namespace QualaDex.Tests
                 Tracker_UC.UC page = gui.Show("GTVAD");
                 Gui.Set(page, "CHECK_MECHANICAL_GTVAD", true);
                 Gui.Set(page, "CB_NFC_GTVAD", 1);
-                Gui.Set(page, "NUD_LOCKALARM_GTMEL", 7);
+                Gui.Set(page, "NUD_LOCKALARM_GTVAD", 7);
                 string sent = gui.SendBox;
                 Assert.Equal("Success", gui.Run("BTN_SEND_MAIN"));
 
                 Gui.Set(page, "CHECK_MECHANICAL_GTVAD", false);
-                Gui.Set(page, "NUD_LOCKALARM_GTMEL", 2);
+                Gui.Set(page, "NUD_LOCKALARM_GTVAD", 2);
                 Assert.NotEqual(sent, gui.SendBox);
                 Assert.Equal("Success", gui.Run("BTN_READ_MAIN"));
                 Assert.Equal(sent, gui.SendBox);
