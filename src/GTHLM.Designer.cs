@@ -43,7 +43,7 @@ namespace QualaDex
             this.label3 = new System.Windows.Forms.Label();
             this.NUD_TOPR_GTHLM = new QualaDex.AdvanceNumericUpDown();
             this.label5 = new System.Windows.Forms.Label();
-            this.CB_SLIDELAMP_GTHLM = new System.Windows.Forms.ComboBox();
+            this.CB_SIDELAMP_GTHLM = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.CB_TOPLAMP_GTHLM = new System.Windows.Forms.ComboBox();
@@ -55,17 +55,17 @@ namespace QualaDex
             this.label12 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.CB_OFFLINE_SIDELAMP_GTHLM = new System.Windows.Forms.ComboBox();
             this.label16 = new System.Windows.Forms.Label();
             this.label17 = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.CB_OFFLINE_TOPLAMP_GTHLM = new System.Windows.Forms.ComboBox();
             this.label18 = new System.Windows.Forms.Label();
-            this.advanceNumericUpDown1 = new QualaDex.AdvanceNumericUpDown();
-            this.advanceNumericUpDown2 = new QualaDex.AdvanceNumericUpDown();
-            this.advanceNumericUpDown3 = new QualaDex.AdvanceNumericUpDown();
-            this.advanceNumericUpDown4 = new QualaDex.AdvanceNumericUpDown();
-            this.advanceNumericUpDown5 = new QualaDex.AdvanceNumericUpDown();
-            this.advanceNumericUpDown6 = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_SIDEB_GTHLM = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_SIDEG_GTHLM = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_SIDER_GTHLM = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_TOPB_GTHLM = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_TOPG_GTHLM = new QualaDex.AdvanceNumericUpDown();
+            this.NUD_OFFLINE_TOPR_GTHLM = new QualaDex.AdvanceNumericUpDown();
             this.panel1.SuspendLayout();
             this.collapsableGroup1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_SIDEB_GTHLM)).BeginInit();
@@ -75,12 +75,12 @@ namespace QualaDex
             ((System.ComponentModel.ISupportInitialize)(this.NUD_TOPG_GTHLM)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_TOPR_GTHLM)).BeginInit();
             this.collapsableGroup2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDEB_GTHLM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDEG_GTHLM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDER_GTHLM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPB_GTHLM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPG_GTHLM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPR_GTHLM)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -128,7 +128,7 @@ namespace QualaDex
             this.collapsableGroup1.Controls.Add(this.label3);
             this.collapsableGroup1.Controls.Add(this.NUD_TOPR_GTHLM);
             this.collapsableGroup1.Controls.Add(this.label5);
-            this.collapsableGroup1.Controls.Add(this.CB_SLIDELAMP_GTHLM);
+            this.collapsableGroup1.Controls.Add(this.CB_SIDELAMP_GTHLM);
             this.collapsableGroup1.Controls.Add(this.label4);
             this.collapsableGroup1.Controls.Add(this.label1);
             this.collapsableGroup1.Controls.Add(this.CB_TOPLAMP_GTHLM);
@@ -257,19 +257,19 @@ namespace QualaDex
             this.label5.TabIndex = 40;
             this.label5.Text = "Top Lamp Color G:";
             // 
-            // CB_SLIDELAMP_GTHLM
+            // CB_SIDELAMP_GTHLM
             // 
-            this.CB_SLIDELAMP_GTHLM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CB_SLIDELAMP_GTHLM.FormattingEnabled = true;
-            this.CB_SLIDELAMP_GTHLM.Items.AddRange(new object[] {
+            this.CB_SIDELAMP_GTHLM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_SIDELAMP_GTHLM.FormattingEnabled = true;
+            this.CB_SIDELAMP_GTHLM.Items.AddRange(new object[] {
             "0: Off",
             "1: Blinking",
             "2: Breathing",
             "3: Solid on"});
-            this.CB_SLIDELAMP_GTHLM.Location = new System.Drawing.Point(179, 73);
-            this.CB_SLIDELAMP_GTHLM.Name = "CB_SLIDELAMP_GTHLM";
-            this.CB_SLIDELAMP_GTHLM.Size = new System.Drawing.Size(121, 22);
-            this.CB_SLIDELAMP_GTHLM.TabIndex = 37;
+            this.CB_SIDELAMP_GTHLM.Location = new System.Drawing.Point(179, 73);
+            this.CB_SIDELAMP_GTHLM.Name = "CB_SIDELAMP_GTHLM";
+            this.CB_SIDELAMP_GTHLM.Size = new System.Drawing.Size(121, 22);
+            this.CB_SIDELAMP_GTHLM.TabIndex = 37;
             // 
             // label4
             // 
@@ -316,22 +316,22 @@ namespace QualaDex
             // 
             this.collapsableGroup2.Caption = "Offline RGB Settings";
             this.collapsableGroup2.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown4);
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown5);
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown6);
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown1);
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown2);
-            this.collapsableGroup2.Controls.Add(this.advanceNumericUpDown3);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_TOPB_GTHLM);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_TOPG_GTHLM);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_TOPR_GTHLM);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_SIDEB_GTHLM);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_SIDEG_GTHLM);
+            this.collapsableGroup2.Controls.Add(this.NUD_OFFLINE_SIDER_GTHLM);
             this.collapsableGroup2.Controls.Add(this.CHECK_ENABLE);
             this.collapsableGroup2.Controls.Add(this.label10);
             this.collapsableGroup2.Controls.Add(this.label11);
             this.collapsableGroup2.Controls.Add(this.label12);
             this.collapsableGroup2.Controls.Add(this.label13);
             this.collapsableGroup2.Controls.Add(this.label14);
-            this.collapsableGroup2.Controls.Add(this.comboBox1);
+            this.collapsableGroup2.Controls.Add(this.CB_OFFLINE_SIDELAMP_GTHLM);
             this.collapsableGroup2.Controls.Add(this.label16);
             this.collapsableGroup2.Controls.Add(this.label17);
-            this.collapsableGroup2.Controls.Add(this.comboBox2);
+            this.collapsableGroup2.Controls.Add(this.CB_OFFLINE_TOPLAMP_GTHLM);
             this.collapsableGroup2.Controls.Add(this.label18);
             this.collapsableGroup2.Dock = System.Windows.Forms.DockStyle.Top;
             this.collapsableGroup2.ExpandToSize = new System.Drawing.Size(0, 0);
@@ -395,19 +395,19 @@ namespace QualaDex
             this.label14.TabIndex = 57;
             this.label14.Text = "Top Lamp Color G:";
             // 
-            // comboBox1
+            // CB_OFFLINE_SIDELAMP_GTHLM
             // 
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.CB_OFFLINE_SIDELAMP_GTHLM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_OFFLINE_SIDELAMP_GTHLM.FormattingEnabled = true;
+            this.CB_OFFLINE_SIDELAMP_GTHLM.Items.AddRange(new object[] {
             "0: Off",
             "1: Blinking",
             "2: Breathing",
             "3: Solid on"});
-            this.comboBox1.Location = new System.Drawing.Point(178, 100);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(121, 22);
-            this.comboBox1.TabIndex = 56;
+            this.CB_OFFLINE_SIDELAMP_GTHLM.Location = new System.Drawing.Point(178, 100);
+            this.CB_OFFLINE_SIDELAMP_GTHLM.Name = "CB_OFFLINE_SIDELAMP_GTHLM";
+            this.CB_OFFLINE_SIDELAMP_GTHLM.Size = new System.Drawing.Size(121, 22);
+            this.CB_OFFLINE_SIDELAMP_GTHLM.TabIndex = 56;
             // 
             // label16
             // 
@@ -427,19 +427,19 @@ namespace QualaDex
             this.label17.TabIndex = 53;
             this.label17.Text = "Top Lamp Work Mode:";
             // 
-            // comboBox2
+            // CB_OFFLINE_TOPLAMP_GTHLM
             // 
-            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Items.AddRange(new object[] {
+            this.CB_OFFLINE_TOPLAMP_GTHLM.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_OFFLINE_TOPLAMP_GTHLM.FormattingEnabled = true;
+            this.CB_OFFLINE_TOPLAMP_GTHLM.Items.AddRange(new object[] {
             "0: Off",
             "1: Blinking",
             "2: Breathing",
             "3: Solid on"});
-            this.comboBox2.Location = new System.Drawing.Point(178, 67);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(121, 22);
-            this.comboBox2.TabIndex = 54;
+            this.CB_OFFLINE_TOPLAMP_GTHLM.Location = new System.Drawing.Point(178, 67);
+            this.CB_OFFLINE_TOPLAMP_GTHLM.Name = "CB_OFFLINE_TOPLAMP_GTHLM";
+            this.CB_OFFLINE_TOPLAMP_GTHLM.Size = new System.Drawing.Size(121, 22);
+            this.CB_OFFLINE_TOPLAMP_GTHLM.TabIndex = 54;
             // 
             // label18
             // 
@@ -450,77 +450,77 @@ namespace QualaDex
             this.label18.TabIndex = 52;
             this.label18.Text = "Top Lamp Color R：";
             // 
-            // advanceNumericUpDown1
+            // NUD_OFFLINE_SIDEB_GTHLM
             // 
-            this.advanceNumericUpDown1.Location = new System.Drawing.Point(424, 197);
-            this.advanceNumericUpDown1.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_SIDEB_GTHLM.Location = new System.Drawing.Point(424, 197);
+            this.NUD_OFFLINE_SIDEB_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown1.Name = "advanceNumericUpDown1";
-            this.advanceNumericUpDown1.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown1.TabIndex = 65;
+            this.NUD_OFFLINE_SIDEB_GTHLM.Name = "NUD_OFFLINE_SIDEB_GTHLM";
+            this.NUD_OFFLINE_SIDEB_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_SIDEB_GTHLM.TabIndex = 65;
             // 
-            // advanceNumericUpDown2
+            // NUD_OFFLINE_SIDEG_GTHLM
             // 
-            this.advanceNumericUpDown2.Location = new System.Drawing.Point(424, 166);
-            this.advanceNumericUpDown2.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_SIDEG_GTHLM.Location = new System.Drawing.Point(424, 166);
+            this.NUD_OFFLINE_SIDEG_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown2.Name = "advanceNumericUpDown2";
-            this.advanceNumericUpDown2.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown2.TabIndex = 64;
+            this.NUD_OFFLINE_SIDEG_GTHLM.Name = "NUD_OFFLINE_SIDEG_GTHLM";
+            this.NUD_OFFLINE_SIDEG_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_SIDEG_GTHLM.TabIndex = 64;
             // 
-            // advanceNumericUpDown3
+            // NUD_OFFLINE_SIDER_GTHLM
             // 
-            this.advanceNumericUpDown3.Location = new System.Drawing.Point(424, 134);
-            this.advanceNumericUpDown3.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_SIDER_GTHLM.Location = new System.Drawing.Point(424, 134);
+            this.NUD_OFFLINE_SIDER_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown3.Name = "advanceNumericUpDown3";
-            this.advanceNumericUpDown3.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown3.TabIndex = 63;
+            this.NUD_OFFLINE_SIDER_GTHLM.Name = "NUD_OFFLINE_SIDER_GTHLM";
+            this.NUD_OFFLINE_SIDER_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_SIDER_GTHLM.TabIndex = 63;
             // 
-            // advanceNumericUpDown4
+            // NUD_OFFLINE_TOPB_GTHLM
             // 
-            this.advanceNumericUpDown4.Location = new System.Drawing.Point(159, 196);
-            this.advanceNumericUpDown4.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_TOPB_GTHLM.Location = new System.Drawing.Point(159, 196);
+            this.NUD_OFFLINE_TOPB_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown4.Name = "advanceNumericUpDown4";
-            this.advanceNumericUpDown4.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown4.TabIndex = 68;
+            this.NUD_OFFLINE_TOPB_GTHLM.Name = "NUD_OFFLINE_TOPB_GTHLM";
+            this.NUD_OFFLINE_TOPB_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_TOPB_GTHLM.TabIndex = 68;
             // 
-            // advanceNumericUpDown5
+            // NUD_OFFLINE_TOPG_GTHLM
             // 
-            this.advanceNumericUpDown5.Location = new System.Drawing.Point(159, 165);
-            this.advanceNumericUpDown5.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_TOPG_GTHLM.Location = new System.Drawing.Point(159, 165);
+            this.NUD_OFFLINE_TOPG_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown5.Name = "advanceNumericUpDown5";
-            this.advanceNumericUpDown5.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown5.TabIndex = 67;
+            this.NUD_OFFLINE_TOPG_GTHLM.Name = "NUD_OFFLINE_TOPG_GTHLM";
+            this.NUD_OFFLINE_TOPG_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_TOPG_GTHLM.TabIndex = 67;
             // 
-            // advanceNumericUpDown6
+            // NUD_OFFLINE_TOPR_GTHLM
             // 
-            this.advanceNumericUpDown6.Location = new System.Drawing.Point(159, 134);
-            this.advanceNumericUpDown6.Maximum = new decimal(new int[] {
+            this.NUD_OFFLINE_TOPR_GTHLM.Location = new System.Drawing.Point(159, 134);
+            this.NUD_OFFLINE_TOPR_GTHLM.Maximum = new decimal(new int[] {
             255,
             0,
             0,
             0});
-            this.advanceNumericUpDown6.Name = "advanceNumericUpDown6";
-            this.advanceNumericUpDown6.Size = new System.Drawing.Size(85, 22);
-            this.advanceNumericUpDown6.TabIndex = 66;
+            this.NUD_OFFLINE_TOPR_GTHLM.Name = "NUD_OFFLINE_TOPR_GTHLM";
+            this.NUD_OFFLINE_TOPR_GTHLM.Size = new System.Drawing.Size(85, 22);
+            this.NUD_OFFLINE_TOPR_GTHLM.TabIndex = 66;
             // 
             // GTHLM
             // 
@@ -544,12 +544,12 @@ namespace QualaDex
             ((System.ComponentModel.ISupportInitialize)(this.NUD_TOPR_GTHLM)).EndInit();
             this.collapsableGroup2.ResumeLayout(false);
             this.collapsableGroup2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.advanceNumericUpDown6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDEB_GTHLM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDEG_GTHLM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_SIDER_GTHLM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPB_GTHLM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPG_GTHLM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_OFFLINE_TOPR_GTHLM)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -561,7 +561,7 @@ namespace QualaDex
         private System.Windows.Forms.Label label30;
         private CollapsableGroup collapsableGroup1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox CB_SLIDELAMP_GTHLM;
+        private System.Windows.Forms.ComboBox CB_SIDELAMP_GTHLM;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox CB_TOPLAMP_GTHLM;
@@ -577,22 +577,22 @@ namespace QualaDex
         private System.Windows.Forms.Label label3;
         private AdvanceNumericUpDown NUD_TOPR_GTHLM;
         private CollapsableGroup collapsableGroup2;
-        private AdvanceNumericUpDown advanceNumericUpDown4;
-        private AdvanceNumericUpDown advanceNumericUpDown5;
-        private AdvanceNumericUpDown advanceNumericUpDown6;
-        private AdvanceNumericUpDown advanceNumericUpDown1;
-        private AdvanceNumericUpDown advanceNumericUpDown2;
-        private AdvanceNumericUpDown advanceNumericUpDown3;
+        private AdvanceNumericUpDown NUD_OFFLINE_TOPB_GTHLM;
+        private AdvanceNumericUpDown NUD_OFFLINE_TOPG_GTHLM;
+        private AdvanceNumericUpDown NUD_OFFLINE_TOPR_GTHLM;
+        private AdvanceNumericUpDown NUD_OFFLINE_SIDEB_GTHLM;
+        private AdvanceNumericUpDown NUD_OFFLINE_SIDEG_GTHLM;
+        private AdvanceNumericUpDown NUD_OFFLINE_SIDER_GTHLM;
         private System.Windows.Forms.CheckBox CHECK_ENABLE;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox CB_OFFLINE_SIDELAMP_GTHLM;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox CB_OFFLINE_TOPLAMP_GTHLM;
         private System.Windows.Forms.Label label18;
     }
 }

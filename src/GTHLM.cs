@@ -14,7 +14,7 @@ namespace QualaDex
             this.Command_Context_Changed += new EventHandler(GTHLM_Command_Context_Changed);
 
             CB_TOPLAMP_GTHLM.SelectedIndexChanged += new EventHandler(CommandTextChanged);
-            CB_SLIDELAMP_GTHLM.SelectedIndexChanged += new EventHandler(CommandTextChanged);
+            CB_SIDELAMP_GTHLM.SelectedIndexChanged += new EventHandler(CommandTextChanged);
 
             NUD_TOPR_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
             NUD_TOPG_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
@@ -23,19 +23,19 @@ namespace QualaDex
             NUD_SIDER_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
             NUD_SIDEG_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
             NUD_SIDEB_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
-            comboBox1.SelectedIndexChanged += new EventHandler(CommandTextChanged);
-            comboBox2.SelectedIndexChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown1.ValueChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown2.ValueChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown3.ValueChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown4.ValueChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown5.ValueChanged += new EventHandler(CommandTextChanged);
-            advanceNumericUpDown6.ValueChanged += new EventHandler(CommandTextChanged);
+            CB_OFFLINE_SIDELAMP_GTHLM.SelectedIndexChanged += new EventHandler(CommandTextChanged);
+            CB_OFFLINE_TOPLAMP_GTHLM.SelectedIndexChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_SIDEB_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_SIDEG_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_SIDER_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_TOPB_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_TOPG_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
+            NUD_OFFLINE_TOPR_GTHLM.ValueChanged += new EventHandler(CommandTextChanged);
             CHECK_ENABLE.CheckedChanged += new EventHandler(CommandTextChanged);
-            comboBox1.SelectedIndex = 0;
-            comboBox2.SelectedIndex = 0;
+            CB_OFFLINE_SIDELAMP_GTHLM.SelectedIndex = 0;
+            CB_OFFLINE_TOPLAMP_GTHLM.SelectedIndex = 0;
             CB_TOPLAMP_GTHLM.SelectedIndex = 0;
-            CB_SLIDELAMP_GTHLM.SelectedIndex = 0;
+            CB_SIDELAMP_GTHLM.SelectedIndex = 0;
             // The mode boxes are given index 0 before this call, so the first command never
             // carries -1 for an unselected mode.
             Command_Context = GetCommandText();
@@ -65,20 +65,20 @@ namespace QualaDex
             offline_value += (CHECK_ENABLE.Checked ? "01" : "00");//是否激活
             // Each mode is written as a single digit, which holds because every mode list has
             // exactly four entries, 0 to 3.
-            offline_value += comboBox2.SelectedIndex.ToString();//FLASH上灯的模式
-            offline_value += comboBox1.SelectedIndex.ToString();//FLASH侧灯模式
-            offline_value += ((int)advanceNumericUpDown6.Value).ToString("X2");//FLASH上灯颜色RGB
-            offline_value += ((int)advanceNumericUpDown5.Value).ToString("X2");
-            offline_value += ((int)advanceNumericUpDown4.Value).ToString("X2");
+            offline_value += CB_OFFLINE_TOPLAMP_GTHLM.SelectedIndex.ToString();//FLASH上灯的模式
+            offline_value += CB_OFFLINE_SIDELAMP_GTHLM.SelectedIndex.ToString();//FLASH侧灯模式
+            offline_value += ((int)NUD_OFFLINE_TOPR_GTHLM.Value).ToString("X2");//FLASH上灯颜色RGB
+            offline_value += ((int)NUD_OFFLINE_TOPG_GTHLM.Value).ToString("X2");
+            offline_value += ((int)NUD_OFFLINE_TOPB_GTHLM.Value).ToString("X2");
 
-            offline_value += ((int)advanceNumericUpDown3.Value).ToString("X2");//FLASH侧灯颜色RGB
-            offline_value += ((int)advanceNumericUpDown2.Value).ToString("X2");
-            offline_value += ((int)advanceNumericUpDown1.Value).ToString("X2");
+            offline_value += ((int)NUD_OFFLINE_SIDER_GTHLM.Value).ToString("X2");//FLASH侧灯颜色RGB
+            offline_value += ((int)NUD_OFFLINE_SIDEG_GTHLM.Value).ToString("X2");
+            offline_value += ((int)NUD_OFFLINE_SIDEB_GTHLM.Value).ToString("X2");
             // The three empty arguments leave fields 10 to 12 blank, so FFFF$ always lands after
             // thirteen fields.
             string s = "AT+GTHLM={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},FFFF$";
             return string.Format(s, Program.password, CB_TOPLAMP_GTHLM.SelectedIndex,
-                CB_SLIDELAMP_GTHLM.SelectedIndex, NUD_TOPR_GTHLM.Value, NUD_TOPG_GTHLM.Value, NUD_TOPB_GTHLM.Value,
+                CB_SIDELAMP_GTHLM.SelectedIndex, NUD_TOPR_GTHLM.Value, NUD_TOPG_GTHLM.Value, NUD_TOPB_GTHLM.Value,
                 NUD_SIDER_GTHLM.Value, NUD_SIDEG_GTHLM.Value, NUD_SIDEB_GTHLM.Value, offline_value,"","","");
         }
 
@@ -91,7 +91,7 @@ namespace QualaDex
                 // or out-of-range value throws and is reported through the catch.
                 string[] str = ret.Split(new char[] { ',' });
                 CB_TOPLAMP_GTHLM.SelectedIndex = int.Parse(str[2]);
-                CB_SLIDELAMP_GTHLM.SelectedIndex = int.Parse(str[3]);
+                CB_SIDELAMP_GTHLM.SelectedIndex = int.Parse(str[3]);
 
                 NUD_TOPR_GTHLM.Value = (int.Parse(str[4]));
                 NUD_TOPG_GTHLM.Value = (int.Parse(str[5]));
@@ -110,14 +110,14 @@ namespace QualaDex
                 {
                     string check_temp = fresh_str.Substring(0, 2);
                     CHECK_ENABLE.Checked = int.Parse(check_temp) > 0;
-                    comboBox2.SelectedIndex =int.Parse( fresh_str.Substring(2, 1)) ;
-                    comboBox1.SelectedIndex = int.Parse(fresh_str.Substring(3, 1));
-                    advanceNumericUpDown6.Value = Convert.ToUInt32(fresh_str.Substring(4, 2), 16);
-                    advanceNumericUpDown5.Value = Convert.ToUInt32(fresh_str.Substring(6, 2), 16);
-                    advanceNumericUpDown4.Value = Convert.ToUInt32(fresh_str.Substring(8, 2), 16);
-                    advanceNumericUpDown3.Value = Convert.ToUInt32(fresh_str.Substring(10, 2), 16);
-                    advanceNumericUpDown2.Value = Convert.ToUInt32(fresh_str.Substring(12, 2), 16);
-                    advanceNumericUpDown1.Value = Convert.ToUInt32(fresh_str.Substring(14, 2), 16);
+                    CB_OFFLINE_TOPLAMP_GTHLM.SelectedIndex =int.Parse( fresh_str.Substring(2, 1)) ;
+                    CB_OFFLINE_SIDELAMP_GTHLM.SelectedIndex = int.Parse(fresh_str.Substring(3, 1));
+                    NUD_OFFLINE_TOPR_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(4, 2), 16);
+                    NUD_OFFLINE_TOPG_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(6, 2), 16);
+                    NUD_OFFLINE_TOPB_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(8, 2), 16);
+                    NUD_OFFLINE_SIDER_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(10, 2), 16);
+                    NUD_OFFLINE_SIDEG_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(12, 2), 16);
+                    NUD_OFFLINE_SIDEB_GTHLM.Value = Convert.ToUInt32(fresh_str.Substring(14, 2), 16);
 
                 }
                 else

@@ -95,7 +95,7 @@ namespace QualaDex.Tests
                 check("GTWSR", "AT+GTWSR=zk102,0,300,300,240,-99,,,FFFF$", "NUD_BACKUP", 100, "AT+GTWSR=zk102,0,300,300,100,-99,,,FFFF$");
                 check("GTCRA", "AT+GTCRA=zk102,0,7,,,,10,10,0,0,0,0,,FFFF$", "CHECK_OUTPUTSTATUS_GTCRA", true, "AT+GTCRA=zk102,0,7,,,,10,10,0,1,0,0,,FFFF$");
                 check("GTECC", "AT+GTECC=zk102,,0,0,0,2,5,0,0,,FFFF$", "NUD_SSPEED_GTECC", 25, "AT+GTECC=zk102,,25,0,0,2,5,0,0,,FFFF$");
-                check("GTHLM", "AT+GTHLM=zk102,0,0,0,0,0,0,0,0,0000000000000000,,,,FFFF$", "advanceNumericUpDown6", 255, "AT+GTHLM=zk102,0,0,0,0,0,0,0,0,0000FF0000000000,,,,FFFF$");
+                check("GTHLM", "AT+GTHLM=zk102,0,0,0,0,0,0,0,0,0000000000000000,,,,FFFF$", "NUD_OFFLINE_TOPR_GTHLM", 255, "AT+GTHLM=zk102,0,0,0,0,0,0,0,0,0000FF0000000000,,,,FFFF$");
                 check("GTALM", "AT+GTALM=zk102,10,10,,,,FFFF$", "NUD_CONTINUOUS_GTALM", 30, "AT+GTALM=zk102,30,10,,,,FFFF$");
                 check("GTRMD", "AT+GTRMD=zk102,0,,1,1,,,,,,,FFFF$", "NUD_END3_GTRMD", 3, "AT+GTRMD=zk102,0,,1,3,,,,,,,,,FFFF$");
                 check("GTIPN", "AT+GTIPN=zk102,0,,0,,,,,,,FFFF$", "TB_IP_GTIPN", "host.example", "AT+GTIPN=zk102,0,host.example,0,,,,,,,FFFF$");
