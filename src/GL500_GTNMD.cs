@@ -73,7 +73,7 @@ namespace QualaDex
             }
             else if (sender.Equals(CHECKLB_MODE_GTNMD))
             {
-                ItemCheckEventArgs ie = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs ie = (ItemCheckEventArgs)e;
                 if (ie.NewValue == CheckState.Checked)
                 {
                     mask_mode |= (byte)(1 << ie.Index);

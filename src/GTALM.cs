@@ -55,17 +55,14 @@ namespace QualaDex
             // Builds the command from the password and both spinners, followed by three empty
             // fields and the FFFF tail. For example, with both values at 10 it gives
             // "AT+GTALM=<password>,10,10,,,,FFFF$".
-            return string.Format("AT+GTALM={0},{1},{2},{3},{4},{5},FFFF$", Program.password.ToString(), NUD_CONTINUOUS_GTALM.Value.ToString(), NUD_ALARMINTERVAL_GTALM.Value.ToString(), "", "", "");
+            return string.Format("AT+GTALM={0},{1},{2},{3},{4},{5},FFFF$", Program.password, NUD_CONTINUOUS_GTALM.Value.ToString(), NUD_ALARMINTERVAL_GTALM.Value.ToString(), "", "", "");
         }
 
         public override bool ParseCmd(string ret)
         {
             try
             {
-                string[] strArray = ret.Split(new char[1]
-                {
-          ','
-                });
+                string[] strArray = ret.Split(',');
                 // Reply fields 2 and 3 carry the vibration duration and the alarm interval. A
                 // short reply or a non-numeric field lands in the catch and returns false.
                 NUD_CONTINUOUS_GTALM.Value = decimal.Parse(strArray[2]);

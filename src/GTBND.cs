@@ -33,10 +33,10 @@ namespace QualaDex
 
         private string GetCommandText()
         {
-            string Command_Context = "AT+GTBND={0},{1},{2},{3},{4},{5},{6},FFFF$";
-            Command_Context = string.Format(Command_Context, Program.password,CB_MODE_GTBND.SelectedIndex,
+            string command_text = "AT+GTBND={0},{1},{2},{3},{4},{5},{6},FFFF$";
+            command_text = string.Format(command_text, Program.password,CB_MODE_GTBND.SelectedIndex,
                 RTB_VIN_GTBND.Text, RTB_QRCODE_GTBND.Text,"","","");
-            return Command_Context;
+            return command_text;
         }
 
         public override bool ParseCmd(string ret)

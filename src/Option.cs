@@ -6,7 +6,7 @@ namespace QualaDex
     public partial class Option : Form
     {
         /// <summary>
-        /// Option.cs: a blank path is refused and the dialog stays open. Program.logsave_path
+        /// A blank path is refused and the dialog stays open. Program.logsave_path
         /// changes only when OK is pressed.
         /// </summary>
         public Option()

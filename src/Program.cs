@@ -66,8 +66,8 @@ namespace QualaDex
             {
                 // Only exceptions thrown while the form is being constructed or while Run starts
                 // up reach this handler; later UI exceptions go to the thread handler instead.
-                new NewMessageBox(err.Message.ToString() + err.StackTrace.ToString(), "MessageBox", false).ShowDialog();
-                writeLog(err.Message.ToString() + err.StackTrace.ToString());
+                new NewMessageBox(err.Message + err.StackTrace, "MessageBox", false).ShowDialog();
+                writeLog(err.Message + err.StackTrace);
             }
 
         }
@@ -77,14 +77,14 @@ namespace QualaDex
             // ExceptionObject may be a non-Exception object, in which case ex is null.
             Exception ex = e.ExceptionObject as Exception;
             new NewMessageBox(ex.Message, "MessageBox", false).ShowDialog();
-            writeLog(ex.Message.ToString() + ex.StackTrace.ToString());
+            writeLog(ex.Message + ex.StackTrace);
         }
 
         private static void Application_ThreadException(
             object sender, ThreadExceptionEventArgs e)
         {
             new NewMessageBox(e.Exception.Message, "MessageBox", false).ShowDialog();
-            writeLog(e.Exception.Message.ToString() + e.Exception.StackTrace.ToString());
+            writeLog(e.Exception.Message + e.Exception.StackTrace);
         }
 
         /// <summary>

@@ -324,7 +324,7 @@ namespace QualaDex
             {
                 case Trans_State.File_Wakeup:
                     {
-                        string temp_data = string.Format("AT+ESLP=0\r\n");
+                        string temp_data = "AT+ESLP=0\r\n";
                         send_data = Encoding.Default.GetBytes(temp_data);
                         // Each state has its own reply timeout. The CRC step waits 600000 ms, ten
                         // minutes.
@@ -664,22 +664,22 @@ namespace QualaDex
 
         private ushort[] crc_table = new ushort[16]
     {
-      (ushort) 0,
-      (ushort) 4129,
-      (ushort) 8258,
-      (ushort) 12387,
-      (ushort) 16516,
-      (ushort) 20645,
-      (ushort) 24774,
-      (ushort) 28903,
-      (ushort) 33032,
-      (ushort) 37161,
-      (ushort) 41290,
-      (ushort) 45419,
-      (ushort) 49548,
-      (ushort) 53677,
-      (ushort) 57806,
-      (ushort) 61935
+      0,
+      4129,
+      8258,
+      12387,
+      16516,
+      20645,
+      24774,
+      28903,
+      33032,
+      37161,
+      41290,
+      45419,
+      49548,
+      53677,
+      57806,
+      61935
     };
 
         /// <summary>
@@ -688,22 +688,22 @@ namespace QualaDex
         /// </summary>
         private ushort crc16(byte[] buf, uint len)
         {
-            ushort index1 = 0;
-            uint index2 = 0;
+            ushort crc = 0;
+            uint pos = 0;
             while (len > 0U)
             {
                 --len;
                 // The top four bits of the running value are combined with the data nibble to pick
                 // the table entry, then XORed into the value after a 4 bit left shift.
-                byte index3 = (byte)((uint)index1 >> 12);
-                index1 <<= 4;
-                index1 ^= crc_table[(int)index3 ^ (int)buf[index2] >> 4];
-                byte index4 = (byte)((uint)index1 >> 12);
-                index1 <<= 4;
-                index1 ^= crc_table[(int)index4 ^ (int)buf[index2] & 15];
-                ++index2;
+                byte top = (byte)(crc >> 12);
+                crc <<= 4;
+                crc ^= crc_table[top ^ buf[pos] >> 4];
+                top = (byte)(crc >> 12);
+                crc <<= 4;
+                crc ^= crc_table[top ^ buf[pos] & 15];
+                ++pos;
             }
-            return index1;
+            return crc;
         }
     }
 }

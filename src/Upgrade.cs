@@ -19,7 +19,7 @@ namespace QualaDex
         private System.Windows.Forms.Timer resend_timer;
         private byte[] file_buf;
         private byte[] send_data;
-        private byte[] send_data1;
+        private byte[] filler_data;
         private byte[] receive_data = new byte[1024];
         private int receive_count;
         private Upgrade_Status upgrade_status;
@@ -104,8 +104,8 @@ namespace QualaDex
                             int offset_pos = 3 + (i + 1) * 64 + 8 * i;
                             // Stored offsets count from the end of the header table, so 3 +
                             // total_num*72 is added; with 2 entries the data starts at byte 147.
-                            int offset = (int)file_buf[offset_pos] + ((int)file_buf[offset_pos + 1] << 8) + ((int)file_buf[offset_pos + 2] << 16) + ((int)file_buf[offset_pos + 3] << 24) + 3 + total_num * 72;
-                            int len = (int)file_buf[offset_pos + 4] + ((int)file_buf[offset_pos + 5] << 8) + ((int)file_buf[offset_pos + 6] << 16) + ((int)file_buf[offset_pos + 7] << 24);
+                            int offset = file_buf[offset_pos] + (file_buf[offset_pos + 1] << 8) + (file_buf[offset_pos + 2] << 16) + (file_buf[offset_pos + 3] << 24) + 3 + total_num * 72;
+                            int len = file_buf[offset_pos + 4] + (file_buf[offset_pos + 5] << 8) + (file_buf[offset_pos + 6] << 16) + (file_buf[offset_pos + 7] << 24);
                             this.file_buf = new byte[len];
                             Buffer.BlockCopy(file_buf, offset, this.file_buf, 0, len);
                             upgrade_len = len;
@@ -156,10 +156,10 @@ namespace QualaDex
             }
             // Filler frame sent on odd timer ticks during the handshake, alternating with the 0x55
             // frame.
-            send_data1 = new byte[100];
+            filler_data = new byte[100];
             for (int i = 0; i < 100; i++)
             {
-                send_data1[i] = 0x5A;
+                filler_data[i] = 0x5A;
             }
             error_type = 0;
             PGB_UPGRADE.Value = 0;
@@ -453,7 +453,7 @@ namespace QualaDex
                         if (timer_counter % 2 == 0)
                             sp_write(send_data);
                         else
-                            sp_write(send_data1);
+                            sp_write(filler_data);
                     }
                     break;
                 case Upgrade_Status.WAIT_READY:

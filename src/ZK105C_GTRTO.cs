@@ -86,8 +86,7 @@ namespace QualaDex
         {
             if (sender.Equals(this.CB_SUBCOMMAND_GTRTO))
             {
-                string temp = this.CB_SUBCOMMAND_GTRTO.Text;
-                string[] strchar = temp.Split(':');
+                string[] strchar = this.CB_SUBCOMMAND_GTRTO.Text.Split(':');
                 // The code before the first colon is the sub-command, e.g. "1E: (ULKMEC): ..."
                 // gives "1E"; the branches below compare this exact text, so list entries must
                 // keep that prefix.
