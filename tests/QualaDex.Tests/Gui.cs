@@ -50,6 +50,9 @@ namespace QualaDex.Tests
                 ended.Set();
             });
             Wizard = Wait<COMWizard>();
+            // The wizard fills in its password box as it loads; a password typed before that can be mixed with it.
+            TextBox password_box = Get<TextBox>(Wizard, "TB_PASSWORD_COMWIZARD");
+            Until(() => Do(Wizard, () => password_box.IsHandleCreated && password_box.Text == Program.password));
             Do(Main, () => Main.Shown += (sender, e) => shown.Set());
         }
 
